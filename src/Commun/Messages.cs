@@ -1,0 +1,33 @@
+using System.Windows.Forms;
+
+namespace RecueilRadio.Commun
+{
+    public class Messages
+    {
+        
+        public static void MessageInfo(string titre, string message)
+        {
+            MessageBox.Show(message, titre, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+        public static bool MessageAsk(string titre, string message)
+        {
+            if (MessageBox.Show(message, titre, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                return true;
+            else return false;
+        }
+
+        public static void MessageError(string titre, string message)
+        {
+            MessageBox.Show(message, titre, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>
+        /// titre is not used. A new ToolTip is created on each call and shown for 3.5 seconds.
+        /// </summary>
+        public static void MesssageToolTip(string titre, string message, Control ctrl)
+        {
+            ToolTip MonInfobulle = new ToolTip();
+            MonInfobulle.Show("\n " + message + " \n", ctrl, 3500);
+        }
+    }
+}

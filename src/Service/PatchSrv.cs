@@ -1,0 +1,13 @@
+namespace RecueilRadio.Service
+{
+    public class PatchSrv
+    {
+        /// <summary>
+        /// Always returns true.
+        /// </summary>
+        internal bool MettreAjour()
+        {
+            return true;
+        }
+    }
+}
