@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
@@ -63,6 +64,8 @@ namespace RecueilRadio
             // whether the rest of the setup happens.
             if (!Etat.ConflitUtilisateur)
             {
+                Etat.Etablissement = new EtablissementSrv().ObtenirEtablissement().FirstOrDefault();
+
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(Properties.Resources.Menu);
                 RemplirTreeview(doc.SelectNodes("descendant::Menu"), null);

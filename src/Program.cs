@@ -24,6 +24,7 @@ namespace RecueilRadio
             Application.SetCompatibleTextRenderingDefault(false);            
 
             Etat.InitialiserApplication();
+            LogManager.trace("Démarrage de " + Etat.TitreProduit);
             try
             {
                 // option du programme, spécial Quatevia

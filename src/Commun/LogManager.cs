@@ -42,7 +42,7 @@ namespace RecueilRadio.Commun
                     }
                 }
                 // Reads the appenders from the application configuration file. The file paths set
-                // below then replace the paths declared there.
+                // below then replace the paths declared there, each appender reopening its file.
                 XmlConfigurator.Configure();
 
                 var appenders = traceLogger.Logger.Repository.GetAppenders();
@@ -67,6 +67,7 @@ namespace RecueilRadio.Commun
                             break;
                     }
                     ((RollingFileAppender)fileAppender).File = logDirectory + fileName;
+                    ((RollingFileAppender)fileAppender).ActivateOptions();
                 }
             }
             catch (System.Exception)

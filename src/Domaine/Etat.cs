@@ -35,8 +35,8 @@ namespace RecueilRadio.Domaine
             get
             {
                 // Plain concatenation, so CheminTravail must end with a separator. The field
-                // initializer does not add one; InitialiserApplication does, but a
-                // RepertoireTravail setting may not.
+                // initializer does not add one; InitialiserApplication does, also after a
+                // RepertoireTravail setting.
                 return CheminTravail + ConfigurationManager.AppSettings["NOM_BD"];
             }
         }
@@ -133,7 +133,7 @@ namespace RecueilRadio.Domaine
             //--------------------------
 
             if (!string.IsNullOrEmpty(Settings.Default.RepertoireTravail))
-                CheminTravail = Settings.Default.RepertoireTravail;
+                CheminTravail = Settings.Default.RepertoireTravail.TrimEnd('\\') + @"\";
 
             //--------------------------
 

@@ -70,10 +70,10 @@ namespace RecueilRadio.Service
                 else
                 {
                     req = REQ_UPDATE;
-                    format.ChampsFormat.Add(new ChampFormat("ID", 0, 0, DbType.Int64, etab.Id));
+                    format.ChampsFormat.Add(new ChampFormat("Id", 0, 0, DbType.Int64, etab.Id));
                 }
                 format.ChampsFormat.Add(new ChampFormat("FinessJur", 0, 9, DbType.String, etab.FinessJur));
-                format.ChampsFormat.Add(new ChampFormat("Finessgeo", 0, 9, DbType.String, etab.FinessGeo));
+                format.ChampsFormat.Add(new ChampFormat("FinessGeo", 0, 9, DbType.String, etab.FinessGeo));
                 format.ChampsFormat.Add(new ChampFormat("IdentCabinet", 0, 0, DbType.String, etab.IdentCabinet));
                 format.ChampsFormat.Add(new ChampFormat("RaisonSociale", 0, 0, DbType.String, etab.RaisonSociale));
                 // The status enum is stored as its integer value, which

@@ -3,8 +3,8 @@ using System.Text;
 using System.IO;
 using RecueilRadio.Domaine;
 using RecueilRadio.Domaine.ImportFichier;
-using Atih.Outils.ZipLib;
-using Atih.ePMSI;
+using Quatevia.Outils.ZipLib;
+using Quatevia.ePMSI;
 using System.Globalization;
 
 namespace RecueilRadio.Service
@@ -18,8 +18,8 @@ namespace RecueilRadio.Service
         private const string TYPE_FIC_COMP = "13";
 
         // la liste des dossiers formatés pour l'export 
-        private AtihList<Dossier> _lstDossierExport;
-        public AtihList<Dossier> ListeDossierExport
+        private QuateviaList<Dossier> _lstDossierExport;
+        public QuateviaList<Dossier> ListeDossierExport
         {
             get { return _lstDossierExport; }
         }

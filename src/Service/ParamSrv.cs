@@ -40,7 +40,7 @@ namespace RecueilRadio.Service
             }
             catch (Exception ex)
             {
-                throw new AtihException(ex, "ObtenirUtilEnCours");
+                throw new QuateviaException(ex, "ObtenirUtilEnCours");
             }
 
             return valeurDuParametre;
@@ -59,7 +59,7 @@ namespace RecueilRadio.Service
             }
             catch (Exception ex)
             {
-                throw new AtihException(ex, "EnregistrerUtilEnCours");
+                throw new QuateviaException(ex, "EnregistrerUtilEnCours");
             }
         }
 
@@ -90,7 +90,7 @@ namespace RecueilRadio.Service
             }
             catch (Exception ex)
             {
-                throw new AtihException(ex, "EnregistrerParam");
+                throw new QuateviaException(ex, "EnregistrerParam");
             }
         }
 
@@ -120,7 +120,7 @@ namespace RecueilRadio.Service
             }
             catch (Exception ex)
             {
-                throw new AtihException(ex, "ChargerListeParam");
+                throw new QuateviaException(ex, "ChargerListeParam");
             }
         }
 
@@ -141,7 +141,7 @@ namespace RecueilRadio.Service
             }
             catch (Exception ex)
             {
-                throw new AtihException(ex, "CreationTableParam");
+                throw new QuateviaException(ex, "CreationTableParam");
             }
         }
 

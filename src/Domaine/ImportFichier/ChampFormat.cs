@@ -77,7 +77,7 @@ namespace RecueilRadio.Domaine.ImportFichier
         /// <param name="typedonnees">Le type du champs.</param>
         /// <param name="valeur">Une valeur fixée pour le champs en plus de celles récupérées dans le fichier.</param>
         /// <param name="controle">Un contrôle spécifique associé au champs.</param>
-        public ChampFormat(string nom, int position, int longueur, DbType typedonnees, object valeur, string controle)
+        public ChampFormat(string nom, int position, int longueur, DbType typedonnees, object valeur, string controle = null)
         {
             _nom = nom;
             _position = position;
