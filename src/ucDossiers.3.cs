@@ -120,6 +120,15 @@ namespace RecueilRadio {
     }
 
     /// <summary>
+    /// Sous Mono, la grille ne déclenche pas RowValidating : la saisie est contrôlée en quittant la ligne.
+    /// </summary>
+    private void grDossiers_RowLeave(object sender, DataGridViewCellEventArgs e) {
+      if (Type.GetType("Mono.Runtime") != null) {
+        this.grDossiers_RowValidating(sender, new DataGridViewCellCancelEventArgs(e.ColumnIndex, e.RowIndex));
+      }
+    }
+
+    /// <summary>
     /// Sélectionner la ligne du datagrid correspondant à l'id fiche
     /// </summary>
     /// <param name="idFiche"></param>

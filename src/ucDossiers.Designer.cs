@@ -2344,6 +2344,7 @@ namespace RecueilRadio
 			this.grDossiers.StandardTab = true;
 			this.grDossiers.TabIndex = 1;
 			this.grDossiers.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.grDossiers_RowValidating);
+			this.grDossiers.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.grDossiers_RowLeave);
 			this.grDossiers.SelectionChanged += new System.EventHandler(this.grDossiers_SelectionChanged);
 			// 
 			// ucDossiers
