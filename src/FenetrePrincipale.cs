@@ -70,6 +70,8 @@ namespace RecueilRadio
                 doc.LoadXml(Properties.Resources.Menu);
                 RemplirTreeview(doc.SelectNodes("descendant::Menu"), null);
                 trvMenu.ExpandAll();
+                // Premier écran ouvert d'emblée (la rubrique mène à sa première entrée)
+                trvMenu.SelectedNode = trvMenu.Nodes[0];
 
                 // Version du produit dans title
                 string version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
