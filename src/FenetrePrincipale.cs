@@ -280,6 +280,7 @@ namespace RecueilRadio
                 Etat.DataBase.CreationBase();
 
                 GererVerrouUtilisateur(false); 
+                Etat.Etablissement = new EtablissementSrv().ObtenirEtablissement().FirstOrDefault();
 
                 if (CadreCourant != null)
                     CadreCourant.ChargerEcran();

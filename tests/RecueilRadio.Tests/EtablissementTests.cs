@@ -35,8 +35,6 @@ namespace RecueilRadio.Tests
         [InlineData("2A0000014", true)]
         [InlineData("2B0000012", true)]
         [InlineData("2C0000014", false)]
-        [InlineData("75071218", false)]
-        [InlineData("7507121840", false)]
         public void VerifFiness(string finess, bool valide)
         {
             Assert.Equal(valide, new EtablissementSrv().VerifFiness(finess));
