@@ -22,8 +22,8 @@ namespace RecueilRadio
         private ParamSrv _srvParam;
 
         /// <summary>
-        /// The current screen is the single child of pnContenu; setting it clears the panel first,
-        /// so the previous screen leaves the display, and null just hides the title bar.
+        /// The current screen is the single child of pnContenu; setting it disposes the previous
+        /// screen and clears the panel first, and null just hides the title bar.
         /// </summary>
         public CadreBase CadreCourant
         {
@@ -36,6 +36,8 @@ namespace RecueilRadio
             }
             set
             {
+                if (CadreCourant != null)
+                    CadreCourant.Dispose();
                 pnContenu.Controls.Clear();
                 if (value != null)
                 {

@@ -17,7 +17,7 @@ namespace RecueilRadio
         [STAThread]
         static void Main(string[] args)
         {
-            // Opened only to check the signature; closed after a match.
+            // Opened only to check the signature; closed after a match, and in any case on leaving.
             StreamReader readerSignature = null;            
 
             Application.EnableVisualStyles();
@@ -68,6 +68,11 @@ namespace RecueilRadio
             {
                 QuateviaException ex = new QuateviaException(err, "Application");
                 MessageBox.Show("Fermeture de l'application du à une erreur inattendue.\n\n" + err.Message, "Erreur ", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                if (readerSignature != null)
+                    readerSignature.Close();
             }
         }
     }

@@ -413,8 +413,9 @@ namespace RecueilRadio
                         }
 
                         // When neither radio is checked, EssaiClinique keeps its previous value.
-                        // The same goes for Boost below, and for the flags that are only ever set
-                        // to true, such as PrePostOpe, SansChirurgie, PrimoTraite and Recidive.
+                        // The same goes for Boost below, and for the pairs PrePostOpe /
+                        // SansChirurgie and PrimoTraite / Recidive; a checked one clears the
+                        // other.
                         if (rbEssaiCliniqueOui.Checked)
                         {
                             dossier.EssaiClinique = true;
@@ -431,10 +432,12 @@ namespace RecueilRadio
                         if (rbTraitePrePostOpé.Checked)
                         {
                             dossier.TraitePrePostOpe = true;
+                            dossier.TraiteSansChirurgie = false;
                         }
                         else if (rbTraiteSansChirurgie.Checked)
                         {
                             dossier.TraiteSansChirurgie = true;
+                            dossier.TraitePrePostOpe = false;
                         }
                         dossier.TraiteSousAnesthesie = chkTraiteSousAnesthesie.Checked;
                         dossier.ChgmtTechDecoursTraite = chkChangementTech.Checked;
@@ -442,10 +445,12 @@ namespace RecueilRadio
                         if (rbPrimoTraite.Checked)
                         {
                             dossier.PrimoTraite = true;
+                            dossier.Recidive = false;
                         }
                         else if (rbRecidive.Checked)
                         {
                             dossier.Recidive = true;
+                            dossier.PrimoTraite = false;
                         }
                         dossier.TraitePalliatif = chkTraitePalliatif.Checked;
                         dossier.CIM10_Prim = txtCodeCIM10_LesionPrim.Text;
@@ -819,10 +824,10 @@ namespace RecueilRadio
         {
             try
             {
-                EnregistrerSaisie();
-                // ModifEnCours is cleared even when the save was refused by the checks, because
-                // EnregistrerSaisie's result is not used here.
-                Etat.ModifEnCours = false;
+                // ModifEnCours is cleared only when the save went through; a save refused by the
+                // checks keeps the input marked as modified.
+                if (EnregistrerSaisie())
+                    Etat.ModifEnCours = false;
             }
             catch (Exception ex)
             {

@@ -151,6 +151,7 @@ namespace RecueilRadio {
         this.AfficherFiche();
       }
       catch (Exception ex) {
+        this.Processing = false;
         throw new QuateviaException(ex, "SelectionnerFiche");
       }
     }
@@ -555,8 +556,11 @@ namespace RecueilRadio {
     private void chkTraitementChange_CheckedChanged(object sender, EventArgs e) {
       try {
         if (!chkTraitementChange.Checked) {
-          // Délier la fiche changement du dossier courant
-          this.ChangerTraitementRealise(sender);
+          // Délier la fiche changement du dossier courant ; refusé, la case est recochée
+          if (!this.ChangerTraitementRealise(sender)) {
+            this.chkTraitementChange.Checked = true;
+            return;
+          }
           this.ActivationControleGroupBox(this.gbTraitementChangement, false);
         }
         else {

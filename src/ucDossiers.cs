@@ -77,16 +77,21 @@ namespace RecueilRadio
         {
             try
             {
-                // Each list is emptied before its fixed set of choices from DossierEnum is bound
-                // to it.
+                // Each list is unbound and emptied before its fixed set of choices from
+                // DossierEnum is bound to it, so the screen can be loaded again.
+                lstForfait.DataSource = null;
                 lstForfait.Items.Clear();
                 lstForfait.DataSource = DossierEnum.LST_FORFAIT;
+                lstAutreTech.DataSource = null;
                 lstAutreTech.Items.Clear();
                 lstAutreTech.DataSource = DossierEnum.LST_AUTRE_TECH;
+                lstFractionnement.DataSource = null;
                 lstFractionnement.Items.Clear();
                 lstFractionnement.DataSource = DossierEnum.LST_FRACTIONNEMENT;
+                lstMotifArret.DataSource = null;
                 lstMotifArret.Items.Clear();
                 lstMotifArret.DataSource = DossierEnum.LST_MOTIF_ARRET;
+                lstTraitementRealise.DataSource = null;
                 lstTraitementRealise.Items.Clear();
                 lstTraitementRealise.DataSource = DossierEnum.LST_TRAITE_REALISE;
 
@@ -566,8 +571,8 @@ namespace RecueilRadio
                     // values just loaded.
                     AfficherSynthese();
                     txtCommentSynthese.Text = dos.CommentSynthese;
-                    this.Processing = false;
                 }
+                this.Processing = false;
                 // Loading a record is not an edit, so the modified state is reset even when no
                 // record was shown.
                 Etat.ModifEnCours = false;

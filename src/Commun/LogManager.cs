@@ -38,7 +38,14 @@ namespace RecueilRadio.Commun
                     //clean de l'historique
                     foreach (string olddFile in Directory.GetFiles(logDirectory))
                     {
-                        File.Delete(olddFile);
+                        // A file still open elsewhere stays; log4net is configured all the same.
+                        try
+                        {
+                            File.Delete(olddFile);
+                        }
+                        catch (IOException)
+                        {
+                        }
                     }
                 }
                 // Reads the appenders from the application configuration file. The file paths set

@@ -21,15 +21,18 @@ namespace RecueilRadio.Commun
             MessageBox.Show(message, titre, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
+        private static ToolTip MonInfobulle;
+
         /// <summary>
-        /// titre is not used. A new ToolTip is created on each call and shown for 3.5 seconds;
+        /// titre is not used. One ToolTip, made at the first call, is shown for 3.5 seconds;
         /// nothing is shown for a control not yet placed on a form.
         /// </summary>
         public static void MesssageToolTip(string titre, string message, Control ctrl)
         {
             if (ctrl.FindForm() == null)
                 return;
-            ToolTip MonInfobulle = new ToolTip();
+            if (MonInfobulle == null)
+                MonInfobulle = new ToolTip();
             MonInfobulle.Show("\n " + message + " \n", ctrl, 3500);
         }
     }

@@ -48,7 +48,7 @@ namespace RecueilRadio.DAL
 			{
 				//fermeture préalable de la base en cours
 				_connexion = null;
-				// The connection is opened at construction, so a failure here does not stop the
+				// The connection is opened at construction, so a failure here stops the
 				// constructor.
 				ConnectionBase();
 			}
@@ -98,9 +98,10 @@ namespace RecueilRadio.DAL
 			}
 			catch(Exception e)
 			{
-				// Errors are only passed to QuateviaException and not rethrown. Callers then go on
-				// with _connexion in whatever state it was left.
+				// Errors are passed to QuateviaException and rethrown, so callers do not go on
+				// with a connection that did not open.
 				new QuateviaException(e, "ConnectionBase()" + _strconnexion);
+				throw e;
 			}
 		}
 
@@ -231,6 +232,7 @@ namespace RecueilRadio.DAL
 			catch(Exception e)
 			{
 				new QuateviaException(e, "CreationBase()" + _strconnexionNew);
+				throw e;
 			}
 		}
 
@@ -271,9 +273,8 @@ namespace RecueilRadio.DAL
 				{
 					CreationBase();
 				}
-				PrepareCommande();
-				// This replaces the command from PrepareCommande, so the lookup always runs on
-				// _connexion.
+				ConnectionBase();
+				// The lookup always runs on _connexion.
 				_cmd = _connexion.CreateCommand();
 				_cmd.CommandText =
 					"SELECT name FROM sqlite_master WHERE type='table' AND name=@nomTable";
@@ -290,9 +291,9 @@ namespace RecueilRadio.DAL
 			}
 			catch(Exception e)
 			{
-				new QuateviaException(e, _cmd.CommandText);
-				// Any error reads as a missing table.
-				etat=false;
+				new QuateviaException(e, "VerificationTableExist()" + NomTable);
+				// An error is not read as a missing table.
+				throw e;
 			}
 			finally
 			{
@@ -344,7 +345,7 @@ namespace RecueilRadio.DAL
 					// A missing database file is created before the statement runs.
 					CreationBase();
 				}
-				PrepareCommande();
+				ConnectionBase();
 				_cmd = _connexion.CreateCommand();
 				// The statement text runs as given, without parameters.
 				_cmd.CommandText=Requete;
@@ -532,8 +533,8 @@ namespace RecueilRadio.DAL
 				{
 					//connexion à la base de données
 					ConnectionBase();
-					creertransaction=true;
 					transact=_connexion.BeginTransaction();
+					creertransaction=true;
 				}
 
 				//préparation des commandes
@@ -635,8 +636,8 @@ namespace RecueilRadio.DAL
 					{
 						//connexion à la base de données
 						ConnectionBase();
-						creertransaction=true;
 						transact=_connexion.BeginTransaction();
+						creertransaction=true;
 					}
 		
 					//préparation des commandes
@@ -1076,8 +1077,7 @@ namespace RecueilRadio.DAL
 		/// <returns>valeur convertie</returns>
 		private object RecupererValeurType(IChampFormat iChampFormat)
 		{
-			// Same conversions as CreerParametreSQL, except that Double has no branch here and is
-			// returned as text.
+			// Same conversions as CreerParametreSQL.
 			object resultat = null;
 			try
 			{
@@ -1144,6 +1144,18 @@ namespace RecueilRadio.DAL
 						try
 						{
 							resultat = Convert.ToDecimal(iChampFormat.Valeur.ToString());
+						}
+						catch(FormatException)
+						{
+							resultat = DBNull.Value;
+						}
+					}
+
+					else if (iChampFormat.TypeDonnees == System.Data.DbType.Double)
+					{
+						try
+						{
+							resultat = Convert.ToDouble(iChampFormat.Valeur.ToString());
 						}
 						catch(FormatException)
 						{

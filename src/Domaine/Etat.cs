@@ -145,8 +145,9 @@ namespace RecueilRadio.Domaine
                 }
                 catch (Exception ex)
                 {
-                    // Only a message is shown here; execution continues after the failed creation.
+                    // As the message says, the application closes: the working folder cannot be used.
                     Messages.MessageError("Erreur application", "L'emplacement réseau ne peut pas être atteint : \n" + CheminTravail + "\n\nL'application va se fermer.");
+                    Environment.Exit(1);
                 }
             }
         }

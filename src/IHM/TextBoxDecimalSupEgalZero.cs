@@ -55,6 +55,7 @@ namespace RecueilRadio.IHM
                     this.Focus();
                 }
             }
+            base.OnLostFocus(e);
         }
 
 

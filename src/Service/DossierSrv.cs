@@ -25,10 +25,10 @@ namespace RecueilRadio.Service
 
         private const string REQ_DELETE_ID_SYSTEME = "DELETE FROM DOSSIER where id = @id";
         /// <summary>
-        /// The fiche number is spliced into the LIKE pattern, so this deletes the fiche itself and
-        /// every row whose IdFiche starts with it, including its "-n" sub-records.
+        /// The fiche number is spliced into the query. This deletes the fiche itself and its "-n"
+        /// sub-records, and no other fiche whose number merely starts with it.
         /// </summary>
-        private const string REQ_DELETE_ID_FICHE =  "DELETE FROM DOSSIER where idFiche like '@idFiche%'";
+        private const string REQ_DELETE_ID_FICHE =  "DELETE FROM DOSSIER where idFiche = '@idFiche' or idFiche like '@idFiche-%'";
         /// <summary>
         /// Copies the patient identity onto every sub-record "idFiche-n" so children stay
         /// consistent with their parent.
@@ -363,9 +363,9 @@ namespace RecueilRadio.Service
                 Etat.DataBase.CreationNouvelleTable(_reqCreate);
             }
 
-            // max on text compares as strings, so numbering relies on the zero padding; past "999"
-            // the four-digit numbers sort below it.
-            string maxNum = Etat.DataBase.Selection("select max(IdFiche) from DOSSIER")[0][0].ToString();
+            // The number is compared as an integer (the cast reads "041-2" as 41), so "1000"
+            // comes after "999".
+            string maxNum = Etat.DataBase.Selection("select max(cast(IdFiche as integer)) from DOSSIER")[0][0].ToString();
             if(String.IsNullOrEmpty(maxNum))
             {
                 maxNum = "0";
@@ -405,9 +405,9 @@ namespace RecueilRadio.Service
                 int maxF = 0;
                 if (listDoss.Count > 0)
                 {
-                    // The children are ordered as text, so "005-10" sorts before "005-9" and the
-                    // last row is not always the highest number.
-                    maxF = Convert.ToInt32((listDoss[listDoss.Count - 1].IdFiche).Replace(idFicheParent + "-", ""));
+                    // The children are ordered as text, so "005-10" sorts before "005-9": the
+                    // highest number is taken over all of them.
+                    maxF = listDoss.Max(d => Convert.ToInt32(d.IdFiche.Replace(idFicheParent + "-", "")));
                 }
                 return idFicheParent + "-" + (maxF + 1).ToString();
             }

@@ -342,7 +342,7 @@ namespace RecueilRadio.Service
             ligne += ExportBool(d.CauseAspirateur) + ";";
             ligne += ExportBool(d.CauseAutresMachines) + ";";
             ligne += ExportBool(d.CauseFauteuilRoulant) + ";";
-            ligne += d.CauseAutresMotif + ";";
+            ligne += ExportTexte(d.CauseAutresMotif) + ";";
 
             return ligne;
         }
@@ -352,14 +352,21 @@ namespace RecueilRadio.Service
             string ligne = d.TraitementRealise + ";"; // TraitementRealise - Statut
             ligne += ExportBool(d.TraitementChangeTech) + ";";
             ligne += d.TraitementChangeMotif + ";";
-            ligne += d.TraitementChangeMotifAutre + ";";
+            ligne += ExportTexte(d.TraitementChangeMotifAutre) + ";";
             ligne += d.NbSeancesRealisees + ";";
             ligne += d.DoseAdministree + ";";
             ligne += d.MotifArret + ";";
-            // Only "\n" is replaced; a "\r" or a ";" in the comment would still reach the file as
-            // is.
-            ligne += d.CommentSynthese.Replace("\n", " "); // CommentSynthese - Commentaires de synthèse            
+            ligne += ExportTexte(d.CommentSynthese); // CommentSynthese - Commentaires de synthèse            
             return ligne;
+        }
+
+        /// <summary>
+        /// Free text kept on one line and in one column: a line break becomes a space and a
+        /// semicolon a pipe, as for the metastasis codes.
+        /// </summary>
+        private string ExportTexte(string val)
+        {
+            return val.Replace("\r", "").Replace("\n", " ").Replace(";", "|");
         }
 
         /// <summary>

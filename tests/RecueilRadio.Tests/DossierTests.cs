@@ -1,7 +1,10 @@
+using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Windows.Forms;
 using Quatevia.ePMSI;
+using RecueilRadio.Domaine.ImportFichier;
 using RecueilRadio.Domaine;
 using RecueilRadio.Service;
 using Xunit;
@@ -59,6 +62,13 @@ namespace RecueilRadio.Tests
             Enregistrer("001-1", "P1", true, "001");
             Assert.Equal("001-2", _srv.ObtenirNewIdFiche("001"));
             Assert.Equal("002", _srv.ObtenirNewIdFiche());
+
+            for (int i = 2; i <= 10; i++)
+                Enregistrer("001-" + i, "P1", true, "001");
+            Assert.Equal("001-11", _srv.ObtenirNewIdFiche("001"));
+            Enregistrer("999", "P2", true);
+            Enregistrer("1000", "P3", true);
+            Assert.Equal("1001", _srv.ObtenirNewIdFiche());
         }
 
         [Fact]
@@ -70,9 +80,11 @@ namespace RecueilRadio.Tests
             Dossier fille = Enregistrer("001-1", "P1", true, "001");
             fille.FicheParente = parent;
             Enregistrer("002", "P2", true);
+            Enregistrer("001-10", "P1", true, "001");
 
             _srv.SupprimerParFiche(fille);
             Assert.Null(Relire("001-1"));
+            Assert.NotNull(Relire("001-10"));
             Assert.Equal("", Relire("001").IdFicheAutreLesion);
 
             Enregistrer("001-2", "P1", true, "001");
@@ -102,7 +114,13 @@ namespace RecueilRadio.Tests
             Etat.Etablissement = new Etablissement { FinessGeo = "750712184", Statut = Etablissement.EnumStatutEtab.Public };
             Enregistrer("001", "P1", true);
             Enregistrer("002", "P2", false);
-            Enregistrer("003", "P3", true);
+            Dossier texteLibre = Enregistrer("003", "P3", true);
+            texteLibre.CommentSynthese = "Bien tolere;\r\na revoir";
+            texteLibre.TraitementChangeMotifAutre = "Autre;motif\r\n";
+            _srv.Enregistrer(texteLibre);
+            FormatFichier cause = new FormatFichier();
+            cause.ChampsFormat.Add(new ChampFormat("Cause", 0, 0, DbType.String, "Cause;autre"));
+            Etat.DataBase.ExecuterRequete("UPDATE DOSSIER set CauseAutresMotif = @Cause where IdFiche = '003';", cause);
 
             ExportSrv export = new ExportSrv();
             Assert.Equal(2, export.ListeDossierExport.Count);
@@ -126,6 +144,7 @@ namespace RecueilRadio.Tests
                     Assert.StartsWith("750712184;13;1;P1;ADM001;001;;;;", lignes[1]);
                     Assert.Contains(";A;;;05032018;;30032018;", lignes[1]);
                     Assert.StartsWith("750712184;13;1;P3;ADM003;003;", lignes[2]);
+                    Assert.EndsWith(";Bien tolere| a revoir", lignes[2]);
                     Assert.All(lignes, l => Assert.Equal(lignes[0].Split(';').Length, l.Split(';').Length));
                     Assert.Equal(new[] { ControlIntegrite.CalculVersion(new[] { csv }) }, Lignes(interne.GetEntry("manifeste.mnf")));
                 }
@@ -154,6 +173,84 @@ namespace RecueilRadio.Tests
                     Assert.All(lignes, l => Assert.Equal("", l.Split(';')[4]));
                 }
             }
+        }
+
+        [Fact]
+        public void EcranDossiersEnregistreLaFicheCourante()
+        {
+            Etat.Etablissement = new Etablissement { FinessGeo = "750712184", Statut = Etablissement.EnumStatutEtab.Public };
+            Dossier dos = Enregistrer("001", "P1", true);
+            dos.TraitePrePostOpe = true;
+            dos.PrimoTraite = true;
+            _srv.Enregistrer(dos);
+
+            using (Form fenetre = new Form())
+            using (Timer repondeur = RepondreNonAuxMessages())
+            {
+                ucDossiers ecran = new ucDossiers();
+                fenetre.Controls.Add(ecran);
+                fenetre.Show();
+
+                // Un choix remplace l'autre de sa paire.
+                Controle<RadioButton>(ecran, "rbTraiteSansChirurgie").Checked = true;
+                Controle<RadioButton>(ecran, "rbRecidive").Checked = true;
+                Assert.True(ecran.EnregistrerSaisie());
+                Dossier relu = Relire("001");
+                Assert.Equal(new bool?[] { false, true, false, true }, new[] { relu.TraitePrePostOpe, relu.TraiteSansChirurgie, relu.PrimoTraite, relu.Recidive });
+
+                // Un enregistrement refusé laisse la saisie modifiée.
+                Controle<TextBox>(ecran, "txtIdentPatient").Text = "";
+                Controle<Button>(ecran, "btnEnregistrer").PerformClick();
+                Assert.True(Etat.ModifEnCours);
+
+                // Sans fiche courante, l'écran n'est plus en cours de remplissage.
+                Controle<DataGridView>(ecran, "grDossiers").CurrentCell = null;
+                Assert.False(ecran.Processing);
+            }
+        }
+
+        [Fact]
+        public void EcranDossiersChangementDeTechniqueGardeSaFicheSiRefus()
+        {
+            Etat.Etablissement = new Etablissement { FinessGeo = "750712184", Statut = Etablissement.EnumStatutEtab.Public };
+            Dossier parent = Enregistrer("001", "P1", true);
+            parent.TraitementChangeTech = true;
+            parent.IdFicheChangement = "001-1";
+            _srv.Enregistrer(parent);
+            Enregistrer("001-1", "P1", true, "001");
+
+            using (Form fenetre = new Form())
+            using (Timer repondeur = RepondreNonAuxMessages())
+            {
+                ucDossiers ecran = new ucDossiers();
+                fenetre.Controls.Add(ecran);
+                fenetre.Show();
+
+                CheckBox changement = Controle<CheckBox>(ecran, "chkTraitementChange");
+                changement.Checked = false;
+                Assert.True(changement.Checked);
+                Assert.NotNull(Relire("001-1"));
+            }
+        }
+
+        private static T Controle<T>(ucDossiers ecran, string nom)
+        {
+            return (T)typeof(ucDossiers).GetField(nom, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ecran);
+        }
+
+        /// <summary>
+        /// Répond « Non » à chaque boîte de message ouverte par l'écran, à la place de l'utilisateur.
+        /// </summary>
+        private static Timer RepondreNonAuxMessages()
+        {
+            Timer repondeur = new Timer { Interval = 50 };
+            repondeur.Tick += (s, e) =>
+            {
+                foreach (Form boite in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    boite.DialogResult = DialogResult.No;
+            };
+            repondeur.Start();
+            return repondeur;
         }
 
         private static string[] Lignes(ZipArchiveEntry entree)

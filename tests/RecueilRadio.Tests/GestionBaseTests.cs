@@ -42,6 +42,10 @@ namespace RecueilRadio.Tests
             Assert.Equal("Alpha", lignes[0][0]);
             Assert.Equal(42L, lignes[0][1]);
             Assert.Equal(1, Etat.DataBase.SelectionCount("SELECT count(*) FROM T;"));
+
+            // Une base qui ne peut pas s'ouvrir (son dossier est un fichier) est signalée tout de suite.
+            File.WriteAllText(Repertoire + "fichier", "");
+            Assert.ThrowsAny<Exception>(() => new RecueilRadio.DAL.GestionBase(new FileInfo(Repertoire + "fichier/autre.db")));
         }
 
         [Fact]
@@ -57,6 +61,12 @@ namespace RecueilRadio.Tests
             List<List<object>> lignes = Etat.DataBase.Selection("SELECT Nom, Nb FROM T ORDER BY Nb;");
             Assert.Equal(new[] { "Un", "Deux", "AAA", "BBB" }, lignes.ConvertAll(l => (string)l[0]));
             Assert.Equal(new[] { 1L, 2L, 3L, 4L }, lignes.ConvertAll(l => (long)l[1]));
+
+            // Un réel vide sur une ligne devient NULL.
+            Etat.DataBase.CreationNouvelleTable("CREATE TABLE R (Nom varchar(20), Val REAL);");
+            FormatFichier reel = Format(new ChampFormat("Nom", 0, 0, DbType.String, null), new ChampFormat("Val", 1, 0, DbType.Double, null));
+            Assert.True(Etat.DataBase.InsertionParFichierParFormat("INSERT INTO R (Nom, Val) VALUES (@Nom, @Val);", Lecteur("A;2\nB;\n"), reel));
+            Assert.Equal(new object[] { 2.0, DBNull.Value }, Etat.DataBase.Selection("SELECT Val FROM R ORDER BY Nom;").ConvertAll(l => l[0]));
         }
 
         [Fact]

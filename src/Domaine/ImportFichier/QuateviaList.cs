@@ -52,6 +52,7 @@ namespace RecueilRadio.Domaine.ImportFichier
         {
             _sortDirection = ListSortDirection.Ascending;
             _sortProperty = null;
+            _isSorted = false;
         }
 
         protected override void ApplySortCore(PropertyDescriptor prop, ListSortDirection direction)
