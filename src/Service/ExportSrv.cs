@@ -120,10 +120,9 @@ namespace RecueilRadio.Service
                     swCorrespPMSI.WriteLine("IdFicheTraitement;IdPatient;NumAdminRSSPrepa");
                 }
 
-                // The shared prefix is establishment id, file type 13 (the same value as
-                // TYPE_FIC_COMP) and the status enum's numeric value through GetHashCode, e.g.
-                // "X;13;2;".
-                string ligne = Etat.Etablissement.IdentificationPourExport + ";13;" + Etat.Etablissement.Statut.GetHashCode() + ";";
+                // The shared prefix is establishment id, file type TYPE_FIC_COMP and the status
+                // enum's numeric value through GetHashCode, e.g. "X;13;2;".
+                string ligne = Etat.Etablissement.IdentificationPourExport + ";" + TYPE_FIC_COMP + ";" + Etat.Etablissement.Statut.GetHashCode() + ";";
 
                 foreach (Dossier d in _lstDossierExport)
                 {
