@@ -66,7 +66,7 @@ namespace RecueilRadio
             }
             catch (Exception err)
             {
-                QuateviaException ex = new QuateviaException(err, "Application");
+                new QuateviaException(err, "Application");
                 MessageBox.Show("Fermeture de l'application du à une erreur inattendue.\n\n" + err.Message, "Erreur ", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally

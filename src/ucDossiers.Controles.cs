@@ -522,13 +522,11 @@ namespace RecueilRadio {
             return false;
           }
           Dossier dos = null;
-          int numLigne = 0;
           foreach (DataGridViewRow ligne in grDossiers.Rows) {
             if (((Dossier)ligne.DataBoundItem).IdFiche == idFicheChangement) {
               dos = (Dossier)ligne.DataBoundItem;
               break;
             }
-            numLigne++;
           }
           if (dos != null) {
             // The parent's link is cleared before deletion and save, so the case no longer refers

@@ -112,7 +112,7 @@ namespace RecueilRadio.Domaine
                 //Première exécution de l'application?
                 Settings.Default.Reset();
 
-                ParamRepertoire prep = new ParamRepertoire(RepTravailDefaut, ConfigurationManager.AppSettings["NOM_BD"], "");
+                new ParamRepertoire(RepTravailDefaut, ConfigurationManager.AppSettings["NOM_BD"], "");
 
                 ParamRepertoire.SaveParamRepertoire(RepTravailDefaut, "", "");
             }
@@ -126,7 +126,7 @@ namespace RecueilRadio.Domaine
                 }
                 else
                 {
-                    ParamRepertoire prep = new ParamRepertoire(RepTravailDefaut, ConfigurationManager.AppSettings["NOM_BD"], "");
+                    new ParamRepertoire(RepTravailDefaut, ConfigurationManager.AppSettings["NOM_BD"], "");
                 }
             }
 

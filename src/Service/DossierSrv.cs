@@ -162,7 +162,7 @@ namespace RecueilRadio.Service
                     }
                 }
 
-                if (!Etat.DataBase.Insertion(req, (format)))
+                if (!Etat.DataBase.Insertion(req, format))
                 {
                     throw new Exception(String.Format(MessageErreur.ERR_INSERTION_TABLE, req));
                 }
@@ -175,7 +175,7 @@ namespace RecueilRadio.Service
                 // Quotes are doubled because the fiche number is pasted into SQL text rather than
                 // bound.
                 req = REQ_UPDATE_FICHE_FILLES.Replace("@idFiche", EchapperSql(dos.IdFiche));
-                if (!Etat.DataBase.Insertion(req, (format)))
+                if (!Etat.DataBase.Insertion(req, format))
                 {
                     throw new Exception(String.Format(MessageErreur.ERR_INSERTION_TABLE, req));
                 }

@@ -124,8 +124,7 @@ namespace RecueilRadio.Service
                 etab.IdentCabinet = Convert.ToString(donnees[3]);
                 etab.RaisonSociale = Convert.ToString(donnees[4]);
                 // Any stored integer is accepted, even one not defined in EnumStatutEtab.
-                object x = Enum.ToObject(typeof(Etablissement.EnumStatutEtab), Convert.ToInt32(donnees[5]));
-                etab.Statut = (Etablissement.EnumStatutEtab)x;
+                etab.Statut = (Etablissement.EnumStatutEtab)Enum.ToObject(typeof(Etablissement.EnumStatutEtab), Convert.ToInt32(donnees[5]));
             }
             catch (Exception ex)
             {
