@@ -162,11 +162,11 @@ namespace RecueilRadio
                 treeNode.Tag = xmlNode.Attributes["control"].Value;
 
                 // Add returns the index of the new node, used to recurse into that node.
-                int tree = node.Nodes.Add(treeNode);
+                int indexNoeud = node.Nodes.Add(treeNode);
 
                 if (xmlNode.HasChildNodes)
                 {
-                    RemplirChildNodes(xmlNode.ChildNodes, node.Nodes[tree]);
+                    RemplirChildNodes(xmlNode.ChildNodes, node.Nodes[indexNoeud]);
                 }
             }
         }

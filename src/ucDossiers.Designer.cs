@@ -94,7 +94,7 @@ namespace RecueilRadio
 			this.chkCauseAutresMachines = new System.Windows.Forms.CheckBox();
 			this.chkCauseAspirateur = new System.Windows.Forms.CheckBox();
 			this.chkCauseCeciteBinocul = new System.Windows.Forms.CheckBox();
-			this.chkCauseperFusion = new System.Windows.Forms.CheckBox();
+			this.chkCausePerfusion = new System.Windows.Forms.CheckBox();
 			this.chkCauseDouleur = new System.Windows.Forms.CheckBox();
 			this.chkCauseFracture = new System.Windows.Forms.CheckBox();
 			this.chkCauseScoreOMS = new System.Windows.Forms.CheckBox();
@@ -1100,7 +1100,7 @@ namespace RecueilRadio
 			this.panelMotifCauseAllonge.Controls.Add(this.chkCauseAutresMachines);
 			this.panelMotifCauseAllonge.Controls.Add(this.chkCauseAspirateur);
 			this.panelMotifCauseAllonge.Controls.Add(this.chkCauseCeciteBinocul);
-			this.panelMotifCauseAllonge.Controls.Add(this.chkCauseperFusion);
+			this.panelMotifCauseAllonge.Controls.Add(this.chkCausePerfusion);
 			this.panelMotifCauseAllonge.Controls.Add(this.chkCauseDouleur);
 			this.panelMotifCauseAllonge.Controls.Add(this.chkCauseFracture);
 			this.panelMotifCauseAllonge.Controls.Add(this.chkCauseScoreOMS);
@@ -1173,15 +1173,15 @@ namespace RecueilRadio
 			this.chkCauseCeciteBinocul.Text = "Cécité binoculaire";
 			this.chkCauseCeciteBinocul.UseVisualStyleBackColor = true;
 			// 
-			// chkCauseperFusion
+			// chkCausePerfusion
 			// 
-			this.chkCauseperFusion.AutoSize = true;
-			this.chkCauseperFusion.Location = new System.Drawing.Point(372, 29);
-			this.chkCauseperFusion.Name = "chkCauseperFusion";
-			this.chkCauseperFusion.Size = new System.Drawing.Size(239, 17);
-			this.chkCauseperFusion.TabIndex = 3;
-			this.chkCauseperFusion.Text = "Perfusions diverses (plus d’une séance sur 4)";
-			this.chkCauseperFusion.UseVisualStyleBackColor = true;
+			this.chkCausePerfusion.AutoSize = true;
+			this.chkCausePerfusion.Location = new System.Drawing.Point(372, 29);
+			this.chkCausePerfusion.Name = "chkCausePerfusion";
+			this.chkCausePerfusion.Size = new System.Drawing.Size(239, 17);
+			this.chkCausePerfusion.TabIndex = 3;
+			this.chkCausePerfusion.Text = "Perfusions diverses (plus d’une séance sur 4)";
+			this.chkCausePerfusion.UseVisualStyleBackColor = true;
 			// 
 			// chkCauseDouleur
 			// 

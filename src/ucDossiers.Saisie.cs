@@ -367,7 +367,7 @@ namespace RecueilRadio
             Cursor.Current = Cursors.Default;
             if (enreg)
             {
-                Messages.MesssageToolTip(String.Empty, "Données enregistrées avec succés", btnEnregistrer);
+                Messages.MessageToolTip(String.Empty, "Données enregistrées avec succés", btnEnregistrer);
             }
             return enreg;
         }
@@ -491,7 +491,7 @@ namespace RecueilRadio
                         dossier.CauseScoreOMS = chkCauseScoreOMS.Checked;
                         dossier.CauseFracture = chkCauseFracture.Checked;
                         dossier.CauseDouleur = chkCauseDouleur.Checked;
-                        dossier.CausePerfusion = chkCauseperFusion.Checked;
+                        dossier.CausePerfusion = chkCausePerfusion.Checked;
                         dossier.CauseCeciteBinocul = chkCauseCeciteBinocul.Checked;
                         dossier.CauseAspirateur = chkCauseAspirateur.Checked;
                         dossier.CauseAutresMachines = chkCauseAutresMachines.Checked;

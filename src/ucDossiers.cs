@@ -123,17 +123,17 @@ namespace RecueilRadio
                 // column still gets all six added after it.
                 if (this.grDossiers.ColumnCount <= 1)
                 {
-                    DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
-                    column.HeaderText = "N° fiche traitement";
-                    column.DataPropertyName = "IdFiche";
-                    column.Width = 100;
-                    grDossiers.Columns.Add(column);
+                    DataGridViewTextBoxColumn columnFiche = new DataGridViewTextBoxColumn();
+                    columnFiche.HeaderText = "N° fiche traitement";
+                    columnFiche.DataPropertyName = "IdFiche";
+                    columnFiche.Width = 100;
+                    grDossiers.Columns.Add(columnFiche);
 
-                    DataGridViewTextBoxColumn column3 = new DataGridViewTextBoxColumn();
-                    column3.HeaderText = "Identifiant Patient";
-                    column3.DataPropertyName = "IdPatient";
-                    column3.Width = 120;
-                    grDossiers.Columns.Add(column3);
+                    DataGridViewTextBoxColumn columnPatient = new DataGridViewTextBoxColumn();
+                    columnPatient.HeaderText = "Identifiant Patient";
+                    columnPatient.DataPropertyName = "IdPatient";
+                    columnPatient.Width = 120;
+                    grDossiers.Columns.Add(columnPatient);
 
                     DataGridViewTextBoxColumn columnForf = new DataGridViewTextBoxColumn();
                     columnForf.HeaderText = "Forfait / Technique spéciale";
@@ -514,7 +514,7 @@ namespace RecueilRadio
                     if (dos.CauseDouleur)
                         chkCauseDouleur.Checked = true;
                     if (dos.CausePerfusion)
-                        chkCauseperFusion.Checked = true;
+                        chkCausePerfusion.Checked = true;
                     if (dos.CauseCeciteBinocul)
                         chkCauseCeciteBinocul.Checked = true;
                     if (dos.CauseAspirateur)
@@ -748,7 +748,7 @@ namespace RecueilRadio
         private System.Windows.Forms.CheckBox chkCauseAutresMachines;
         private System.Windows.Forms.CheckBox chkCauseAspirateur;
         private System.Windows.Forms.CheckBox chkCauseCeciteBinocul;
-        private System.Windows.Forms.CheckBox chkCauseperFusion;
+        private System.Windows.Forms.CheckBox chkCausePerfusion;
         private System.Windows.Forms.CheckBox chkCauseDouleur;
         private System.Windows.Forms.CheckBox chkCauseFracture;
         private System.Windows.Forms.CheckBox chkCauseScoreOMS;

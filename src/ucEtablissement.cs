@@ -109,7 +109,7 @@ namespace RecueilRadio
                 }
                 Etat.Etablissement = _etablissement;
                 Etat.ModifEnCours = false;
-                Messages.MesssageToolTip(String.Empty, "Données enregistrées avec succés", btnEnregistrer);
+                Messages.MessageToolTip(String.Empty, "Données enregistrées avec succés", btnEnregistrer);
                 return true;
             }
             catch (Exception ex)

@@ -36,12 +36,12 @@ namespace RecueilRadio.Commun
                 else
                 {
                     //clean de l'historique
-                    foreach (string olddFile in Directory.GetFiles(logDirectory))
+                    foreach (string oldFile in Directory.GetFiles(logDirectory))
                     {
                         // A file still open elsewhere stays; log4net is configured all the same.
                         try
                         {
-                            File.Delete(olddFile);
+                            File.Delete(oldFile);
                         }
                         catch (IOException)
                         {

@@ -27,7 +27,7 @@ namespace RecueilRadio.Commun
         /// titre is not used. One ToolTip, made at the first call, is shown for 3.5 seconds;
         /// nothing is shown for a control not yet placed on a form.
         /// </summary>
-        public static void MesssageToolTip(string titre, string message, Control ctrl)
+        public static void MessageToolTip(string titre, string message, Control ctrl)
         {
             if (ctrl.FindForm() == null)
                 return;

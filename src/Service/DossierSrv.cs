@@ -76,12 +76,12 @@ namespace RecueilRadio.Service
             foreach (PropertyInfo propInf in myDoss.GetType().GetProperties())
             {
                 // Properties flagged NePasGerer are left out of every query and of the table.
-                object rest1 = propInf.GetCustomAttributes(false).Where(row =>
+                object attributSQL = propInf.GetCustomAttributes(false).Where(row =>
                     row.GetType() == typeof(TypeChampSQLAttribute)).FirstOrDefault();
                 TypeChampSQLAttribute typeProp = null;
-                if (rest1 != null)
+                if (attributSQL != null)
                 {
-                    typeProp = (TypeChampSQLAttribute)rest1;
+                    typeProp = (TypeChampSQLAttribute)attributSQL;
                     if (typeProp.NePasGerer)
                     {
                         continue;

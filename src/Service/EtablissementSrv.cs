@@ -20,7 +20,7 @@ namespace RecueilRadio.Service
 
         private const string REQ_CREATE_TABLE = "CREATE TABLE ETABLISSEMENT (id INTEGER PRIMARY KEY AUTOINCREMENT, FinessJur varchar(9) ,FinessGeo varchar(9), IdentCabinet varchar(50), RaisonSociale varchar(200), Statut varchar(10));";
 
-        private const string REQ__INSERT = "INSERT INTO ETABLISSEMENT(FinessJur, FinessGeo, IdentCabinet, RaisonSociale, Statut) Values(@FinessJur, @FinessGeo, @IdentCabinet, @RaisonSociale, @Statut);";
+        private const string REQ_INSERT = "INSERT INTO ETABLISSEMENT(FinessJur, FinessGeo, IdentCabinet, RaisonSociale, Statut) Values(@FinessJur, @FinessGeo, @IdentCabinet, @RaisonSociale, @Statut);";
 
         private const string REQ_SELECT = "SELECT id, FinessJur, FinessGeo, IdentCabinet, RaisonSociale, Statut FROM ETABLISSEMENT order by FinessGeo;";
 
@@ -65,7 +65,7 @@ namespace RecueilRadio.Service
                 string req = "";
                 if (etab.Id == -1)
                 {
-                    req = REQ__INSERT;
+                    req = REQ_INSERT;
                 }
                 else
                 {
