@@ -442,7 +442,7 @@ namespace RecueilRadio {
     /// Gérer l'affichage des forfaits et autres techniques
     /// </summary>
     private void GererAffichageForfaitOuAutreTech(object sender) {
-      ComboBox lst = ((ComboBox)sender);
+      ComboBox lst = (ComboBox)sender;
       // Setting the other list to -1 raises its own SelectedIndexChanged event. The check on
       // SelectedIndex keeps that event from undoing the choice just made.
       if (lst.SelectedIndex >= 0) {

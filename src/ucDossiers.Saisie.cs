@@ -126,7 +126,6 @@ namespace RecueilRadio
                 {
                     lblValidation.Text = "OK";
                     lblValidation.ForeColor = Color.Green;
-                    valide = true;
                 }
                 else
                 {
@@ -775,7 +774,7 @@ namespace RecueilRadio
                 {
                     motifTrouve = true;
                 }
-                if (c.GetType() == typeof(TextBox) && ((TextBox)c).Text.Trim() != String.Empty)
+                if (c.GetType() == typeof(TextBox) && c.Text.Trim() != String.Empty)
                 {
                     motifTrouve = true;
                 }
