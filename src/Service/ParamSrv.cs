@@ -111,11 +111,11 @@ namespace RecueilRadio.Service
                 FormatFichier paramReq = new FormatFichier();
 
                 // lancement la requête de sélection de la liste de tous les paramétres 
-                foreach (List<Object> dataTableS in Etat.DataBase.Selection(Requetes.SELECT_PARAM, paramReq))
+                foreach (List<Object> ligneParam in Etat.DataBase.Selection(Requetes.SELECT_PARAM, paramReq))
                 {
                     // Dictionary.Add throws on a duplicate key, so two rows with the same key make
                     // the whole load fail.
-                    _ListeParam.Add(Convert.ToString(dataTableS[0]), Convert.ToString(dataTableS[1]));
+                    _ListeParam.Add(Convert.ToString(ligneParam[0]), Convert.ToString(ligneParam[1]));
                 }
             }
             catch (Exception ex)
